@@ -1,0 +1,11 @@
+namespace AppInstall.My {
+    
+    internal static class MySettingsProperty {
+        
+        internal static MySettings Settings {
+            get {
+                return MySettings.Default;
+            }
+        }
+    }
+}
