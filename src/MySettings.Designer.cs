@@ -19,7 +19,7 @@ namespace AppInstall.My {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
             if (global::AppInstall.My.MyProject.Application.SaveMySettingsOnExit)
-            MySettingsProperty.Settings.Save();
+                MySettingsProperty.Settings.Save();
         }
         
         public static MySettings Default {
