@@ -24,9 +24,8 @@ namespace AppInstall.My {
         
         public static MySettings Default {
             get {
-                object added;
                 if ((MySettings.addedHandler == false)) {
-                    added = MySettings.addedHandlerLockObject;
+                    object added = MySettings.addedHandlerLockObject;
                     global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(added);
                     global::System.Threading.Monitor.Enter(added);
                     try {
